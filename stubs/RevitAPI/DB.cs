@@ -27,19 +27,92 @@ namespace Autodesk.Revit.DB
 
         public int IntegerValue { get; }
 
+        public override bool Equals(object obj) => obj is ElementId other && other.IntegerValue == IntegerValue;
+
+        public override int GetHashCode() => IntegerValue;
+
         public override string ToString() => IntegerValue.ToString();
     }
 
-    public class Element
+    public enum BuiltInCategory
     {
-        private static int _lastId;
+        OST_Walls = -2000011,
+        OST_Doors = -2000023,
+        OST_StructuralFraming = -2001320,
+        OST_StructConnections = -2001330
+    }
 
-        public Element()
+    public class Category
+    {
+        public Category(BuiltInCategory builtInCategory)
         {
-            Id = new ElementId(++_lastId);
+            Id = new ElementId((int)builtInCategory);
         }
 
         public ElementId Id { get; }
+    }
+
+    /// <summary>
+    /// An element gets its id when it is added to a document.
+    /// </summary>
+    public class Element
+    {
+        public ElementId Id { get; internal set; }
+
+        public Category Category { get; set; }
+    }
+
+    public class Wall : Element
+    {
+        public Wall()
+        {
+            Category = new Category(BuiltInCategory.OST_Walls);
+        }
+    }
+
+    /// <summary>
+    /// Holds its elements by id, and the names of the committed transactions: its undo list.
+    /// </summary>
+    public class Document
+    {
+        private readonly Dictionary<ElementId, Element> _elements = new Dictionary<ElementId, Element>();
+
+        public List<string> UndoList { get; } = new List<string>();
+
+        public ElementId Add(Element element)
+        {
+            element.Id = new ElementId(_elements.Count + 1);
+            _elements.Add(element.Id, element);
+            return element.Id;
+        }
+
+        public Element GetElement(ElementId id) => _elements.TryGetValue(id, out var element) ? element : null;
+    }
+
+    /// <summary>
+    /// Changes to a document are made inside a transaction; a committed one joins the undo list
+    /// under its name, a rolled back one leaves no trace.
+    /// </summary>
+    public class Transaction
+    {
+        private readonly Document _document;
+        private readonly string _name;
+
+        public Transaction(Document document, string name)
+        {
+            _document = document;
+            _name = name;
+        }
+
+        public void Start()
+        {
+        }
+
+        public void Commit() => _document.UndoList.Add(_name);
+
+        public void RollBack()
+        {
+        }
     }
 
     public class FamilySymbol : Element
@@ -51,6 +124,13 @@ namespace Autodesk.Revit.DB
     }
 
     public class IndependentTag : Element
+    {
+    }
+
+    /// <summary>
+    /// The elements Revit hands to a command; the commands here do not read it.
+    /// </summary>
+    public class ElementSet
     {
     }
 
