@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Controls;
 using RalmeVo.Wpf.Preload;
-using RalmeVo.Revit.FramingExtensions4D.Classes.Library.Collections;
 
 namespace RalmeVo.Revit.FramingExtensions4D.Classes.Library.View {
     /// <summary>

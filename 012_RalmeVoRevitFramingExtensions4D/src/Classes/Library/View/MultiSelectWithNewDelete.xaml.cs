@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Controls;
-using RalmeVo.Revit.FramingExtensions4D.Classes.Library.Collections;
 
 namespace RalmeVo.Revit.FramingExtensions4D.Classes.Library.View {
     /// <summary>
