@@ -13,19 +13,12 @@ namespace RalmeVo.Tests
         [InlineData(0.5, 0, 255, 255)]
         [InlineData(2.0 / 3, 0, 0, 255)]
         [InlineData(0.9, 255, 0, 153)]
+        [InlineData(1.0, 255, 0, 0)]
         public void FromHSLA_GivesTheColourOfEachSextant(double hue, byte r, byte g, byte b)
         {
             var color = ColorRGB.FromHSLA(hue, 1.0, 0.5, 1.0);
 
             Assert.Equal(new[] { r, g, b, (byte)255 }, new[] { color.R, color.G, color.B, color.A });
-        }
-
-        [Fact]
-        public void FromHSLA_HueOfOneMatchesNoSextantAndGivesGrey()
-        {
-            var color = ColorRGB.FromHSL(1.0, 1.0, 0.5);
-
-            Assert.Equal(new byte[] { 128, 128, 128 }, new[] { color.R, color.G, color.B });
         }
 
         [Fact]

@@ -302,12 +302,11 @@ namespace RalmeVo.Utilities.AppDomainUtils
         {
             string folder = Folder;
 
-            // The folders are built from the segments of FileName, not from Folder. When Folder
-            // does not exist, the segments are appended one by one under it, including the file
-            // name itself.
+            // When Folder does not exist, it is created together with the sub-folders that
+            // FileName may hold; the file name itself is not made a folder.
             if (!Directory.Exists(folder))
             {
-                string[] folders = FileName.Split('\\');
+                string[] folders = Path.GetDirectoryName(FileName).Split('\\');
                 string currentFolder = Folder;
 
                 for (int i = 0; i <= folders.Length - 1; ++i)
@@ -697,8 +696,9 @@ namespace RalmeVo.Utilities.AppDomainUtils
         #region Special Methods T4R
 
         /// <summary>
-        /// Any exception, including a path or XML error, turns into null, so the caller cannot tell
-        /// a missing file from a broken one.
+        /// With catchExceptions, any exception, including a path or XML error, turns into null, so
+        /// the caller cannot tell a missing file from a broken one. Without it, the exception is
+        /// passed on.
         /// </summary>
         public static object DeserializeXml(Type oSerializationClass, string sFileName, bool catchExceptions)
         {
@@ -713,7 +713,7 @@ namespace RalmeVo.Utilities.AppDomainUtils
 
                 return null;
             }
-            catch (Exception)
+            catch (Exception) when (catchExceptions)
             {
                 return null;
             }
@@ -738,13 +738,13 @@ namespace RalmeVo.Utilities.AppDomainUtils
         {
             try
             {
-                // The new name is resolved with Delete, so an existing target is removed before
-                // the copy. The old file is deleted only after the copy succeeds, and all errors
-                // are ignored.
+                // An existing target is overwritten by the copy, so it is lost only once the copy
+                // has succeeded. The old file is deleted only after the copy succeeds, and all
+                // errors are ignored.
                 string fileNameOld = GetFileName(pathOld, false);
-                string fileNameNew = GetFileName(pathNew, true);
+                string fileNameNew = GetFileName(pathNew, false);
 
-                File.Copy(fileNameOld, fileNameNew);
+                File.Copy(fileNameOld, fileNameNew, true);
                 File.Delete(fileNameOld);
             }
             catch (Exception)

@@ -249,11 +249,11 @@ namespace RalmeVo.Utilities.AppDomainUtils
         {
             try
             {
-                // GetHelpUrl returns "" rather than null when the URL is unset, so the null check
-                // does not stop an empty link from being opened.
+                // GetHelpUrl returns "" rather than null when the URL is unset, so nothing is
+                // opened then.
                 var url = GetHelpUrl();
 
-                if (url != null)
+                if (!string.IsNullOrEmpty(url))
                 {
                     WebUtils.HttpLinkLauncher.OpenLink(url);
                 }

@@ -75,16 +75,14 @@ namespace RalmeVo.Utilities.ColorUtilities
                 m = L + L - v;
                 sv = (v - m) / v;
                 // Hue is split into six 60° sextants. For example H = 0.25 gives 1.5, so sextant 1
-                // with fract 0.5.
-                H *= 6.0;
+                // with fract 0.5. H = 1.0 wraps to 0 (red).
+                H = (H % 1.0) * 6.0;
                 sextant = (int)H;
                 fract = H - sextant;
                 vsf = v * sv * fract;
                 mid1 = m + vsf;
                 mid2 = v - vsf;
 
-                // H = 1.0 gives sextant 6, which matches no case, so r, g and b all remain L
-                // (grey) instead of wrapping to red.
                 switch (sextant)
                 {
                     case 0:
