@@ -71,10 +71,18 @@ namespace RalmeVo.Revit.FramingExtensions4D.Classes.WorkShop
                     }
                     else
                     {
-                        view.SetViewName(viewNamePrefix + name);
+                        try
+                        {
+                            view.SetViewName(viewNamePrefix + name);
+                        }
+                        catch
+                        {
+                            // A rename that throws, e.g. for a name already taken, is reported by
+                            // the check below.
+                        }
                     }
                     // The check is against the intended name, so a view left with a numbered
-                    // alternative still logs a warning and returns false.
+                    // alternative or with its old name logs a warning and returns false.
                     if (view.GetViewName() != viewNamePrefix + name)
                     {
                         if (addErrorsToLog) AssemblyErrorLoger.Log(
