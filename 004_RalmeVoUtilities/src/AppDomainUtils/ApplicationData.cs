@@ -811,16 +811,16 @@ namespace RalmeVo.Utilities.AppDomainUtils
         }
 
         /// <summary>
-        /// Returns string.Empty on failure. Any existing destination is deleted first, so a failed
-        /// copy can still leave the destination removed.
+        /// Returns string.Empty on failure. Any existing destination is overwritten by the copy, so
+        /// a failed copy leaves it in place.
         /// </summary>
         public static string CopyFile2IsolatedStorage(string sourceFullFileName, string destinationFileName)
         {
-            string toFile = GetFileName(destinationFileName, true);
+            string toFile = GetFileName(destinationFileName, false);
 
             try
             {
-                File.Copy(sourceFullFileName, toFile);
+                File.Copy(sourceFullFileName, toFile, true);
                 return toFile;
             }
             catch
