@@ -25,10 +25,7 @@ namespace RalmeVo.Revit.FramingExtensions4D.Forms
 
         protected void RaisePropertyChanged(string propertyName)
         {
-            // The handler is copied first, so an unsubscribe between the null check and the call
-            // cannot make it null.
-            PropertyChangedEventHandler ch = PropertyChanged;
-            ch?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
     }
 }

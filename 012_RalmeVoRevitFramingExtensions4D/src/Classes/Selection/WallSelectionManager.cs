@@ -12,10 +12,8 @@ namespace RalmeVo.Revit.FramingExtensions4D.Classes.Selection
             // Result may be empty; callers receive an empty list, not null, when nothing matching
             // is selected.
             var selectedWalls = SelectionUtils.GetElementsFromSelection(uiDoc, GLOBAL_STATE.GetBuiltinCategoriesOfToolInt());
-            var checkedWalls = ElementWallsToWalls(selectedWalls);
 
-            return checkedWalls;
-
+            return ElementWallsToWalls(selectedWalls);
         }
 
         private static List<Wall> ElementWallsToWalls(List<Element> selectedWalls)

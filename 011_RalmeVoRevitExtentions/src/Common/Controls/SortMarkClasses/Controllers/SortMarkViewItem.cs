@@ -16,9 +16,7 @@ namespace RalmeVo.Revit.Extentions.Common.Controls.SortMarkClasses.Controllers
             // Labels differ from property names: the two calculated values print as "Calculated
             // Index" and "Last Calculated Index". Null properties appear as empty text, never
             // throwing.
-            var text = $"CurrentMark : {CurrentMark}, New Mark : {NewMark}, Sort Mark Id : {SortMarkId}, Last Sort Mark Id : {LastSortMarkId}, Calculated Index : {CalculatedSortMarkId}, Last Calculated Index : {LastCalculatedSortMarkId}";
-
-            return text;
+            return $"CurrentMark : {CurrentMark}, New Mark : {NewMark}, Sort Mark Id : {SortMarkId}, Last Sort Mark Id : {LastSortMarkId}, Calculated Index : {CalculatedSortMarkId}, Last Calculated Index : {LastCalculatedSortMarkId}";
         }
     }
 }
