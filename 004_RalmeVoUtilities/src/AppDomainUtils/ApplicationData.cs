@@ -79,17 +79,15 @@ namespace RalmeVo.Utilities.AppDomainUtils
         /// </summary>
         public static string GetFolderInApplicationDataAndToolFolder(string folderName, bool createIfNotExist = true)
         {
-            string appData = GetApplicationDataAndToolFolder();
-
-            appData = Path.Combine(appData, folderName);
+            string folderPath = Path.Combine(GetApplicationDataAndToolFolder(), folderName);
 
             // Creation is on by default here, but off by default in the toolName overload below.
-            if (createIfNotExist && !InputOutputUtilities.DirectoryExists(appData))
+            if (createIfNotExist && !InputOutputUtilities.DirectoryExists(folderPath))
             {
-                InputOutputUtilities.CreateDirectory(appData);
+                InputOutputUtilities.CreateDirectory(folderPath);
             }
 
-            return appData;
+            return folderPath;
         }
 
         /// <summary>
@@ -102,12 +100,10 @@ namespace RalmeVo.Utilities.AppDomainUtils
             string appData = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
 
             string ApplicationData_ProductSip44 = RalmeVo.Utilities.Properties.Resources.ApplicationData_ProductSip44;
-            string toolProductVersionFolder = toolName;
 
             string productFolder = ConfigAppDomain.GetValue("ApplicationData_ProductSip44", ApplicationData_ProductSip44);
-            string subProductFolder = toolProductVersionFolder;
 
-            string toolFolder = Path.Combine(productFolder, subProductFolder);
+            string toolFolder = Path.Combine(productFolder, toolName);
 
             var productToolFolder = Path.Combine(appData, toolFolder);
 
@@ -186,16 +182,16 @@ namespace RalmeVo.Utilities.AppDomainUtils
             {
                 // Creates the folders one segment at a time from appData down. The split uses '\'
                 // only, so a '/' in any name stays inside a single segment.
-                string[] folder = toolFolder.Split('\\');
-                string folder1 = appData;
+                string[] folders = toolFolder.Split('\\');
+                string currentFolder = appData;
 
-                for (int i = 0; i <= folder.Length - 1; ++i)
+                for (int i = 0; i <= folders.Length - 1; ++i)
                 {
-                    folder1 = Path.Combine(folder1, folder[i]);
+                    currentFolder = Path.Combine(currentFolder, folders[i]);
 
-                    if (!Directory.Exists(folder1))
+                    if (!Directory.Exists(currentFolder))
                     {
-                        Directory.CreateDirectory(folder1);
+                        Directory.CreateDirectory(currentFolder);
                     }
                 }
             }
@@ -268,15 +264,15 @@ namespace RalmeVo.Utilities.AppDomainUtils
             if (!Directory.Exists(userLocalFolder))
             {
                 string[] pathSegments = Folder.Split('\\');
-                string folder1 = localAppData;
+                string currentFolder = localAppData;
 
                 for (int i = 0; i <= pathSegments.Length - 1; ++i)
                 {
-                    folder1 = folder1 + @"\" + pathSegments[i];
+                    currentFolder = currentFolder + @"\" + pathSegments[i];
 
-                    if (!Directory.Exists(folder1))
+                    if (!Directory.Exists(currentFolder))
                     {
-                        Directory.CreateDirectory(folder1);
+                        Directory.CreateDirectory(currentFolder);
                     }
                 }
             }
@@ -374,9 +370,8 @@ namespace RalmeVo.Utilities.AppDomainUtils
         public static string GetToolNameFolderName()
         {
             string ApplicationData_ProductSip44 = RalmeVo.Utilities.Properties.Resources.ApplicationData_ProductSip44;
-            string productFolder = ConfigAppDomain.GetValue("ApplicationData_ProductSip44", ApplicationData_ProductSip44);
 
-            return productFolder;
+            return ConfigAppDomain.GetValue("ApplicationData_ProductSip44", ApplicationData_ProductSip44);
         }
 
         /// <summary>
@@ -531,9 +526,8 @@ namespace RalmeVo.Utilities.AppDomainUtils
         {
             string toolFolder = Path.Combine(productFolder, subProductFolder);
             string appData = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-            string fileName = GetFullPath(Path.Combine(appData, toolFolder), sFileName, FileExistsAction.None);
 
-            return fileName;
+            return GetFullPath(Path.Combine(appData, toolFolder), sFileName, FileExistsAction.None);
         }
 
         /// <summary>
@@ -542,8 +536,7 @@ namespace RalmeVo.Utilities.AppDomainUtils
         /// </summary>
         public static string GetFullPath(string folder, string FileName, ApplicationData.FileExistsAction fileExistsAction)
         {
-            var tFileName = folder + "\\" + FileName;
-            var file = tFileName;
+            var file = folder + "\\" + FileName;
 
             if (File.Exists(file))
             {

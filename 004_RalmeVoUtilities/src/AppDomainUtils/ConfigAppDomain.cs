@@ -22,7 +22,7 @@ namespace RalmeVo.Utilities.AppDomainUtils
         /// </summary>
         public static string GetComponentLibaryPathToMetricOrImperial()
         {
-            return GetValue("PelreLiaRevitBidExtentionsSip44.LibraryPathFull", "").ToString();
+            return GetValue("PelreLiaRevitBidExtentionsSip44.LibraryPathFull", "");
         }
 
         public static void SetComponentLibaryPath(string path)
@@ -38,7 +38,7 @@ namespace RalmeVo.Utilities.AppDomainUtils
 
         public static string GetComponentLibaryPath()
         {
-            return GetValue("PelreLiaRevitBidExtentionsSip44.LibraryPath", "").ToString();
+            return GetValue("PelreLiaRevitBidExtentionsSip44.LibraryPath", "");
         }
         public static void SetComponentLibaryPathDomain(string path)
         {
@@ -90,10 +90,10 @@ namespace RalmeVo.Utilities.AppDomainUtils
         {
             try
             {
-                object tmp = AppDomain.CurrentDomain.GetData(code);
-                if (tmp != null)
+                object data = AppDomain.CurrentDomain.GetData(code);
+                if (data != null)
                 {
-                    return tmp.ToString();
+                    return data.ToString();
                 }
                 return defaulValue;
             }
@@ -205,7 +205,7 @@ namespace RalmeVo.Utilities.AppDomainUtils
 
         public static string GetComponentDisplayName()
         {
-            return GetValue("PelreLiaRevitBidExtentionsSip44.ComponentDisplayName", "").ToString();
+            return GetValue("PelreLiaRevitBidExtentionsSip44.ComponentDisplayName", "");
         }
         public static void SetActiveFunction(string value)
         {
@@ -214,7 +214,7 @@ namespace RalmeVo.Utilities.AppDomainUtils
 
         public static string GetActiveFunction()
         {
-            return GetValue("PelreLiaRevitBidExtentionsSip44.ActiveFunction", "").ToString();
+            return GetValue("PelreLiaRevitBidExtentionsSip44.ActiveFunction", "");
         }
         /// <summary>
         /// Hilfeadressierung z.b. im Image des Buttons 
@@ -222,7 +222,7 @@ namespace RalmeVo.Utilities.AppDomainUtils
         /// <returns></returns>
         public static string GetComponentName()
         {
-            return GetValue("PelreLiaRevitBidExtentionsSip44.ComponentName", "tools4revit").ToString();
+            return GetValue("PelreLiaRevitBidExtentionsSip44.ComponentName", "tools4revit");
         }
 
         public static void SetDisplayVersion(string displayVersion)
@@ -232,7 +232,7 @@ namespace RalmeVo.Utilities.AppDomainUtils
 
         public static string GetDisplayVersion()
         {
-            return GetValue("PelreLiaRevitBidExtentionsSip44.DisplayVersion", "").ToString();
+            return GetValue("PelreLiaRevitBidExtentionsSip44.DisplayVersion", "");
         }
 
         public static void SetComponentProgramDataForlder(string programDataForlder)
@@ -242,7 +242,7 @@ namespace RalmeVo.Utilities.AppDomainUtils
 
         public static string GetComponentProgramDataForlder()
         {
-            return GetValue("PelreLiaRevitBidExtentionsSip44.ProgramDataForlder", "").ToString();
+            return GetValue("PelreLiaRevitBidExtentionsSip44.ProgramDataForlder", "");
         }
 
         public static void ShowHelp()
