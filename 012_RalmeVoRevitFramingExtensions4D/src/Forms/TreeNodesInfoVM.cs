@@ -328,9 +328,9 @@ namespace RalmeVo.Revit.FramingExtensions4D.Forms
 			// path unless the resource folder is renamed too.
 			if (ft != 0)
 			{
-				string text = ft.ToString();
-				_nogging.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "\\Noging.png";
-				_nogging2.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "\\ContinuousNoging.png";
+				string frameFolder = ft.ToString();
+				_nogging.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + frameFolder + "\\Noging.png";
+				_nogging2.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + frameFolder + "\\ContinuousNoging.png";
 			}
 		}
 
@@ -471,19 +471,19 @@ namespace RalmeVo.Revit.FramingExtensions4D.Forms
 			// Preview names are built by prefixing the field default, for example "Nogging"
 			// becomes "FloorNogging" and "OpeningFrame" becomes "FloorOpeningFrame". Running this
 			// prefix step twice on the same instance would give "FloorFloor...".
-			string text = "Floor";
-			treeNodesInfoVM.WallFraming.PreviewResourceImage = text + treeNodesInfoVM.WallFraming.PreviewResourceImage;
-			treeNodesInfoVM.WindowFraming.PreviewResourceImage = text + treeNodesInfoVM.WindowFraming.PreviewResourceImage;
-			treeNodesInfoVM.DoorFraming.PreviewResourceImage = text + treeNodesInfoVM.DoorFraming.PreviewResourceImage;
-			treeNodesInfoVM.OpeningFraming.PreviewResourceImage = text + treeNodesInfoVM.OpeningFraming.PreviewResourceImage;
-			treeNodesInfoVM.LConnection.PreviewResourceImage = text + treeNodesInfoVM.LConnection.PreviewResourceImage;
-			treeNodesInfoVM.TConnection.PreviewResourceImage = text + treeNodesInfoVM.TConnection.PreviewResourceImage;
-			treeNodesInfoVM.FConnection.PreviewResourceImage = text + treeNodesInfoVM.FConnection.PreviewResourceImage;
-			treeNodesInfoVM.VConnection.PreviewResourceImage = text + treeNodesInfoVM.VConnection.PreviewResourceImage;
-			treeNodesInfoVM.Ridge.PreviewResourceImage = text + treeNodesInfoVM.Ridge.PreviewResourceImage;
-			treeNodesInfoVM.Nogging.PreviewResourceImage = text + treeNodesInfoVM.Nogging.PreviewResourceImage;
-			treeNodesInfoVM.Nogging2.PreviewResourceImage = text + treeNodesInfoVM.Nogging2.PreviewResourceImage;
-			treeNodesInfoVM.VerticalNogging.PreviewResourceImage = text + treeNodesInfoVM.VerticalNogging.PreviewResourceImage;
+			string prefix = "Floor";
+			treeNodesInfoVM.WallFraming.PreviewResourceImage = prefix + treeNodesInfoVM.WallFraming.PreviewResourceImage;
+			treeNodesInfoVM.WindowFraming.PreviewResourceImage = prefix + treeNodesInfoVM.WindowFraming.PreviewResourceImage;
+			treeNodesInfoVM.DoorFraming.PreviewResourceImage = prefix + treeNodesInfoVM.DoorFraming.PreviewResourceImage;
+			treeNodesInfoVM.OpeningFraming.PreviewResourceImage = prefix + treeNodesInfoVM.OpeningFraming.PreviewResourceImage;
+			treeNodesInfoVM.LConnection.PreviewResourceImage = prefix + treeNodesInfoVM.LConnection.PreviewResourceImage;
+			treeNodesInfoVM.TConnection.PreviewResourceImage = prefix + treeNodesInfoVM.TConnection.PreviewResourceImage;
+			treeNodesInfoVM.FConnection.PreviewResourceImage = prefix + treeNodesInfoVM.FConnection.PreviewResourceImage;
+			treeNodesInfoVM.VConnection.PreviewResourceImage = prefix + treeNodesInfoVM.VConnection.PreviewResourceImage;
+			treeNodesInfoVM.Ridge.PreviewResourceImage = prefix + treeNodesInfoVM.Ridge.PreviewResourceImage;
+			treeNodesInfoVM.Nogging.PreviewResourceImage = prefix + treeNodesInfoVM.Nogging.PreviewResourceImage;
+			treeNodesInfoVM.Nogging2.PreviewResourceImage = prefix + treeNodesInfoVM.Nogging2.PreviewResourceImage;
+			treeNodesInfoVM.VerticalNogging.PreviewResourceImage = prefix + treeNodesInfoVM.VerticalNogging.PreviewResourceImage;
 			// Brace is assigned to itself, so its preview stays "Bracing" with no prefix.
 			treeNodesInfoVM.Brace.PreviewResourceImage = treeNodesInfoVM.Brace.PreviewResourceImage;
 			return treeNodesInfoVM;
@@ -533,19 +533,19 @@ namespace RalmeVo.Revit.FramingExtensions4D.Forms
 			treeNodesInfoVM.VConnection.IsVisible = false;
 			// The ridge caption uses the floor resource key, as do the tab captions above.
 			treeNodesInfoVM.Ridge.DisplayName = FramingLocalizationUtils.GetString("globalCaptionRidgeStudFloor", "");
-			string text = "Roof";
-			treeNodesInfoVM.WallFraming.PreviewResourceImage = text + treeNodesInfoVM.WallFraming.PreviewResourceImage;
-			treeNodesInfoVM.WindowFraming.PreviewResourceImage = text + treeNodesInfoVM.WindowFraming.PreviewResourceImage;
-			treeNodesInfoVM.DoorFraming.PreviewResourceImage = text + treeNodesInfoVM.DoorFraming.PreviewResourceImage;
-			treeNodesInfoVM.OpeningFraming.PreviewResourceImage = text + treeNodesInfoVM.OpeningFraming.PreviewResourceImage;
-			treeNodesInfoVM.LConnection.PreviewResourceImage = text + treeNodesInfoVM.LConnection.PreviewResourceImage;
-			treeNodesInfoVM.TConnection.PreviewResourceImage = text + treeNodesInfoVM.TConnection.PreviewResourceImage;
-			treeNodesInfoVM.FConnection.PreviewResourceImage = text + treeNodesInfoVM.FConnection.PreviewResourceImage;
-			treeNodesInfoVM.VConnection.PreviewResourceImage = text + treeNodesInfoVM.VConnection.PreviewResourceImage;
-			treeNodesInfoVM.Ridge.PreviewResourceImage = text + treeNodesInfoVM.Ridge.PreviewResourceImage;
-			treeNodesInfoVM.Nogging.PreviewResourceImage = text + treeNodesInfoVM.Nogging.PreviewResourceImage;
-			treeNodesInfoVM.Nogging2.PreviewResourceImage = text + treeNodesInfoVM.Nogging2.PreviewResourceImage;
-			treeNodesInfoVM.VerticalNogging.PreviewResourceImage = text + treeNodesInfoVM.VerticalNogging.PreviewResourceImage;
+			string prefix = "Roof";
+			treeNodesInfoVM.WallFraming.PreviewResourceImage = prefix + treeNodesInfoVM.WallFraming.PreviewResourceImage;
+			treeNodesInfoVM.WindowFraming.PreviewResourceImage = prefix + treeNodesInfoVM.WindowFraming.PreviewResourceImage;
+			treeNodesInfoVM.DoorFraming.PreviewResourceImage = prefix + treeNodesInfoVM.DoorFraming.PreviewResourceImage;
+			treeNodesInfoVM.OpeningFraming.PreviewResourceImage = prefix + treeNodesInfoVM.OpeningFraming.PreviewResourceImage;
+			treeNodesInfoVM.LConnection.PreviewResourceImage = prefix + treeNodesInfoVM.LConnection.PreviewResourceImage;
+			treeNodesInfoVM.TConnection.PreviewResourceImage = prefix + treeNodesInfoVM.TConnection.PreviewResourceImage;
+			treeNodesInfoVM.FConnection.PreviewResourceImage = prefix + treeNodesInfoVM.FConnection.PreviewResourceImage;
+			treeNodesInfoVM.VConnection.PreviewResourceImage = prefix + treeNodesInfoVM.VConnection.PreviewResourceImage;
+			treeNodesInfoVM.Ridge.PreviewResourceImage = prefix + treeNodesInfoVM.Ridge.PreviewResourceImage;
+			treeNodesInfoVM.Nogging.PreviewResourceImage = prefix + treeNodesInfoVM.Nogging.PreviewResourceImage;
+			treeNodesInfoVM.Nogging2.PreviewResourceImage = prefix + treeNodesInfoVM.Nogging2.PreviewResourceImage;
+			treeNodesInfoVM.VerticalNogging.PreviewResourceImage = prefix + treeNodesInfoVM.VerticalNogging.PreviewResourceImage;
 			treeNodesInfoVM.Brace.PreviewResourceImage = treeNodesInfoVM.Brace.PreviewResourceImage;
 			return treeNodesInfoVM;
 		}
@@ -692,37 +692,37 @@ namespace RalmeVo.Revit.FramingExtensions4D.Forms
 			logInfo.VerticalNogging.DisplayName = FramingLocalizationUtils.GetString("globalCaptionVerticalSiding", "");
 			if (ft != 0)
 			{
-				string text = "Floor";
+				string hostPrefix = "Floor";
 				if (ft == FrameHostType.RoofFrame)
 				{
-					text = "Roof";
+					hostPrefix = "Roof";
 				}
-				logInfo.CommonSettings.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Flooring\\Common_Settings.png";
+				logInfo.CommonSettings.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\Common_Settings.png";
 				// This is set again further down the branch with the same value.
 				logInfo.CommonSettings.PreviewResourceImage = "FlooringWallFrame";
-				logInfo.WallFraming.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Flooring\\Wall_Framing.png";
-				logInfo.WindowFraming.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Flooring\\Window_Framing.png";
+				logInfo.WallFraming.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\Wall_Framing.png";
+				logInfo.WindowFraming.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\Window_Framing.png";
 				logInfo.WindowFraming.PreviewResourceImage = "LogOpeningFrame";
-				logInfo.DoorFraming.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Flooring\\Door_Framing.png";
+				logInfo.DoorFraming.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\Door_Framing.png";
 				logInfo.DoorFraming.PreviewResourceImage = "LogOpeningFrame";
-				logInfo.OpeningFraming.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Flooring\\Opening_Framing.png";
+				logInfo.OpeningFraming.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\Opening_Framing.png";
 				logInfo.OpeningFraming.PreviewResourceImage = "LogOpeningFrame";
-				logInfo.LConnection.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Flooring\\L_Connections.png";
-				logInfo.TConnection.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Flooring\\T_Connections.png";
-				logInfo.FConnection.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Flooring\\Free_End_Connection.png";
-				logInfo.VConnection.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Flooring\\V_Connections.png";
-				logInfo.Ridge.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Flooring\\Ridge.png";
+				logInfo.LConnection.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\L_Connections.png";
+				logInfo.TConnection.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\T_Connections.png";
+				logInfo.FConnection.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\Free_End_Connection.png";
+				logInfo.VConnection.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\V_Connections.png";
+				logInfo.Ridge.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\Ridge.png";
 				logInfo.Nogging.PreviewResourceImage = "LogOpeningFrame";
 				// Both horizontal flooring nodes reuse the common-settings picture from the
 				// flooring folder.
-				logInfo.Nogging.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Flooring\\Common_Settings.png";
+				logInfo.Nogging.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\Common_Settings.png";
 				logInfo.Nogging2.PreviewResourceImage = "LogOpeningFrame";
-				logInfo.Nogging2.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Flooring\\Common_Settings.png";
+				logInfo.Nogging2.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\Common_Settings.png";
 				logInfo.VerticalNogging.PreviewResourceImage = "LogOpeningFrame";
-				logInfo.VerticalNogging.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Flooring\\FLFlooring.png";
+				logInfo.VerticalNogging.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\FLFlooring.png";
 				// This is a fixed English caption, not a localized string.
 				logInfo.Nogging2.DisplayName = "Flooring";
-				logInfo.Brace.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Flooring\\Bracing.png";
+				logInfo.Brace.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\Bracing.png";
 				logInfo.CommonSettings.PreviewResourceImage = "FlooringWallFrame";
 				logInfo.WallFraming.IsVisible = true;
 				logInfo.WindowFraming.IsVisible = true;
@@ -740,9 +740,9 @@ namespace RalmeVo.Revit.FramingExtensions4D.Forms
 				logInfo.Nogging.DisplayName = FramingLocalizationUtils.GetString("glocalCaptionTransverseFlooring", "");
 				// These three paths use the "<Floor|Roof>Frame" folder, not "_Flooring", so those
 				// pictures must exist in the plain frame folders.
-				logInfo.VerAdditionalElements.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "Frame\\AddVer.png";
-				logInfo.HorAdditionalElements.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "Frame\\AddHor.png";
-				logInfo.CutOpenings.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "Frame\\CutOpenings.png";
+				logInfo.VerAdditionalElements.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "Frame\\AddVer.png";
+				logInfo.HorAdditionalElements.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "Frame\\AddHor.png";
+				logInfo.CutOpenings.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "Frame\\CutOpenings.png";
 			}
 			else
 			{
@@ -830,27 +830,27 @@ namespace RalmeVo.Revit.FramingExtensions4D.Forms
 			sidingInfo.VConnection.PreviewResourceImage = "BattenOpeningFrame";
 			if (ft != 0)
 			{
-				string text = "Floor";
+				string hostPrefix = "Floor";
 				if (ft == FrameHostType.RoofFrame)
 				{
-					text = "Roof";
+					hostPrefix = "Roof";
 				}
-				sidingInfo.CommonSettings.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Batten\\Common_Settings.png";
-				sidingInfo.WallFraming.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Batten\\Wall_Framing.png";
-				sidingInfo.WindowFraming.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Batten\\Window_Framing.png";
-				sidingInfo.DoorFraming.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Batten\\Door_Framing.png";
-				sidingInfo.OpeningFraming.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Batten\\Opening_Framing.png";
-				sidingInfo.LConnection.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Batten\\L_Connections.png";
-				sidingInfo.TConnection.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Batten\\T_Connections.png";
-				sidingInfo.FConnection.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Batten\\Free_End_Connection.png";
-				sidingInfo.VConnection.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Batten\\V_Connections.png";
-				sidingInfo.Ridge.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Batten\\Ridge.png";
-				sidingInfo.Nogging.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Batten\\Noging.png";
-				sidingInfo.Nogging2.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Batten\\Noging.png";
+				sidingInfo.CommonSettings.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\Common_Settings.png";
+				sidingInfo.WallFraming.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\Wall_Framing.png";
+				sidingInfo.WindowFraming.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\Window_Framing.png";
+				sidingInfo.DoorFraming.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\Door_Framing.png";
+				sidingInfo.OpeningFraming.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\Opening_Framing.png";
+				sidingInfo.LConnection.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\L_Connections.png";
+				sidingInfo.TConnection.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\T_Connections.png";
+				sidingInfo.FConnection.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\Free_End_Connection.png";
+				sidingInfo.VConnection.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\V_Connections.png";
+				sidingInfo.Ridge.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\Ridge.png";
+				sidingInfo.Nogging.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\Noging.png";
+				sidingInfo.Nogging2.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\Noging.png";
 				// VerticalNogging takes its picture from the "<Floor|Roof>Frame" folder, not the
 				// batten folder.
-				sidingInfo.VerticalNogging.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "Frame\\ContinuousNoging.png";
-				sidingInfo.Brace.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + text + "_Batten\\Bracing.png";
+				sidingInfo.VerticalNogging.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "Frame\\ContinuousNoging.png";
+				sidingInfo.Brace.ResourceImage = "pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\Bracing.png";
 				sidingInfo.CommonSettings.PreviewResourceImage = "BattenWallFrame";
 				sidingInfo.Nogging.DisplayName = "Horizontal Nailer";
 				sidingInfo.LConnection.PreviewResourceImage = "BattenFreeEnd";
@@ -1121,25 +1121,25 @@ namespace RalmeVo.Revit.FramingExtensions4D.Forms
 		/// </summary>
 		public string GetPreviewImage(string tag, StudType studType)
 		{
-			string text = "";
+			string prefix = "";
 			switch (Ct)
 			{
 				case ConfigurationType.VerticalSiding:
-					text = "VerticalSiding";
+					prefix = "VerticalSiding";
 					break;
 				case ConfigurationType.WoodLog:
 				case ConfigurationType.Siding:
-					text = "Log";
+					prefix = "Log";
 					break;
 				case ConfigurationType.Batting:
 					// The Batting prefix contains a space, so the names it produces look like
 					// "Horizontal NailerWallFraming_Top_Plate".
-					text = "Horizontal Nailer";
+					prefix = "Horizontal Nailer";
 					break;
 				case ConfigurationType.Wood:
 					if (Ft != 0)
 					{
-						text = "Floor";
+						prefix = "Floor";
 					}
 					break;
 			}
@@ -1153,21 +1153,21 @@ namespace RalmeVo.Revit.FramingExtensions4D.Forms
 						{
 							case StudType.HeaderStud:
 							case StudType.TopSupportHeaderStud:
-								return text + "WindowFraming_Header";
+								return prefix + "WindowFraming_Header";
 							case StudType.KingStud:
-								return text + "WindowFraming_King_Studs";
+								return prefix + "WindowFraming_King_Studs";
 							case StudType.SillStud:
-								return text + "WindowFraming_Sill";
+								return prefix + "WindowFraming_Sill";
 							case StudType.TrimmerStud:
-								return text + "WindowFraming_Trimmer_Studs";
+								return prefix + "WindowFraming_Trimmer_Studs";
 							case StudType.TopTrimmerStud:
-								return text + "WindowFraming_Top_Trimmer_Studs";
+								return prefix + "WindowFraming_Top_Trimmer_Studs";
 							case StudType.BottomCripleStud:
-								return text + "WindowFraming_Bottom_Cripple_Studs";
+								return prefix + "WindowFraming_Bottom_Cripple_Studs";
 							case StudType.TopCrippleStud:
-								return text + "WindowFraming_Top_Cripple_Studs";
+								return prefix + "WindowFraming_Top_Cripple_Studs";
 							case StudType.BottomTrimmerStud:
-								return text + "WindowFraming_Bottom_Trimmer_Studs";
+								return prefix + "WindowFraming_Bottom_Trimmer_Studs";
 							default:
 								// Stud types not listed above fall back to the node's stored
 								// preview name, not to a prefixed name.
@@ -1178,18 +1178,18 @@ namespace RalmeVo.Revit.FramingExtensions4D.Forms
 						{
 							case StudType.HeaderStud:
 							case StudType.TopSupportHeaderStud:
-								return text + "DoorFraming_Header";
+								return prefix + "DoorFraming_Header";
 							case StudType.KingStud:
-								return text + "DoorFraming_King_Studs";
+								return prefix + "DoorFraming_King_Studs";
 							case StudType.SillStud:
 								// Door sills share the window sill picture.
-								return text + "WindowFraming_Sill";
+								return prefix + "WindowFraming_Sill";
 							case StudType.TrimmerStud:
-								return text + "DoorFraming_Trimmer_Studs";
+								return prefix + "DoorFraming_Trimmer_Studs";
 							case StudType.TopTrimmerStud:
-								return text + "DoorFraming_Top_Trimmer_Studs";
+								return prefix + "DoorFraming_Top_Trimmer_Studs";
 							case StudType.TopCrippleStud:
-								return text + "DoorFraming_Top_Cripple_Studs";
+								return prefix + "DoorFraming_Top_Cripple_Studs";
 							default:
 								return DoorFraming.PreviewResourceImage;
 						}
@@ -1197,27 +1197,27 @@ namespace RalmeVo.Revit.FramingExtensions4D.Forms
 						switch (studType)
 						{
 							case StudType.TopStud:
-								return text + "WallFraming_Top_Plate";
+								return prefix + "WallFraming_Top_Plate";
 							case StudType.BottomStud:
 								// For bottom plates, tag acts as a variant selector rather than a
 								// node TAG.
 								switch (tag)
 								{
 									case "Bottom_Plate_Cut":
-										return text + "WallFraming_Bottom_Plate_Cut";
+										return prefix + "WallFraming_Bottom_Plate_Cut";
 									case "Bottom_Plate__Not_Cut":
-										return text + "WallFraming_Bottom_Plate__Not_Cut";
+										return prefix + "WallFraming_Bottom_Plate__Not_Cut";
 									default:
-										return text + "WallFraming_Bottom_Plate";
+										return prefix + "WallFraming_Bottom_Plate";
 								}
 							case StudType.NoggingStud:
 								// The nogging preview name is the prefix plus the caller's tag,
 								// for example "Floor" plus "Nogging" gives "FloorNogging".
-								return text + tag;
+								return prefix + tag;
 							case StudType.VerticalStud:
-								return text + "WallFraming_Vertical_Stud";
+								return prefix + "WallFraming_Vertical_Stud";
 							default:
-								return text + "OpeningFrame";
+								return prefix + "OpeningFrame";
 						}
 				}
 			}
@@ -1238,75 +1238,74 @@ namespace RalmeVo.Revit.FramingExtensions4D.Forms
 			{
 				if (treeTabs != null)
 				{
-					foreach (NameIRuleParameterProviderExtended item in treeTabs)
+					foreach (NameIRuleParameterProviderExtended tab in treeTabs)
 					{
 						try
 						{
 							// Skips providers that have no parameter list, and skips the detail,
 							// hole and additional-element tabs. Those tabs keep their existing
 							// names.
-							if (item?.RuleParamProvider == null || !(item.TAG != "DetailsOnHorElements") || !(item.TAG != "VerHoleElements") || !(item.TAG != "DetailsOnStud") || !(item.TAG != "AdditionalDetails") || !(item.TAG != "HorAdditionalElements"))
+							if (tab?.RuleParamProvider == null || tab.TAG == "DetailsOnHorElements" || tab.TAG == "VerHoleElements" || tab.TAG == "DetailsOnStud" || tab.TAG == "AdditionalDetails" || tab.TAG == "HorAdditionalElements")
 							{
 								continue;
 							}
-							ObservableCollectionEx<IRuleParameterExtendedProvider> ruleParamProvider = item.RuleParamProvider;
-							foreach (IRuleParameterExtendedProvider item2 in ruleParamProvider)
+							foreach (IRuleParameterExtendedProvider provider in tab.RuleParamProvider)
 							{
 								// Entries tagged "CustomDisplayName" keep a name set by the user.
-								if (item2.TAG == "CustomDisplayName")
+								if (provider.TAG == "CustomDisplayName")
 								{
 									continue;
 								}
 								// These tags are not renamed at this level, but the check below
 								// still looks for nested providers inside them.
-								if (item2.TAG != "CustomHeaderSill" && item2.TAG != "JoinedOpeningBottomTrimmer" && item2.TAG != "JoinedTrimmerCustomType")
+								if (provider.TAG != "CustomHeaderSill" && provider.TAG != "JoinedOpeningBottomTrimmer" && provider.TAG != "JoinedTrimmerCustomType")
 								{
-									string tabName = GetTabName(Ct, item2.TAG, item2.GroupName, item2.StudsType, mt);
-									if (item2 is NoggingInfoVM noggingInfoVM)
+									string tabName = GetTabName(Ct, provider.TAG, provider.GroupName, provider.StudsType, mt);
+									if (provider is NoggingInfoVM noggingInfoVM)
 									{
 										// For example, a tab name "Nogging" with a suitable Index
 										// gets a Roman-numeral suffix. Going by the method's name,
 										// the first index gets no suffix.
-										item2.DisplayName = tabName + NoggingInfoVM.GetRomanNumberFromIndexSkipFirst(noggingInfoVM.Index);
+										provider.DisplayName = tabName + NoggingInfoVM.GetRomanNumberFromIndexSkipFirst(noggingInfoVM.Index);
 									}
-									else if (item2 is NoggingBlockVm noggingBlockVm)
+									else if (provider is NoggingBlockVm noggingBlockVm)
 									{
-										item2.DisplayName = tabName + noggingBlockVm.GetIndexString();
+										provider.DisplayName = tabName + noggingBlockVm.GetIndexString();
 									}
 									else
 									{
-										item2.DisplayName = tabName;
+										provider.DisplayName = tabName;
 									}
 								}
 								// Opening providers with two tabs keep further providers inside
 								// parameter values. The loop walks only one level down.
-								if (item2 is DoubleTabOpeningRuleParameterProviderBase doubleTabOpeningRuleParameterProviderBase)
+								if (provider is DoubleTabOpeningRuleParameterProviderBase doubleTabOpeningRuleParameterProviderBase)
 								{
 									try
 									{
-										foreach (RuleParameterExtended item3 in doubleTabOpeningRuleParameterProviderBase.RuleParameters)
+										foreach (RuleParameterExtended ruleParameter in doubleTabOpeningRuleParameterProviderBase.RuleParameters)
 										{
-											ObservableCollectionEx<IRuleParameterExtendedProvider> observableCollectionEx = item3.ValueObject as ObservableCollectionEx<IRuleParameterExtendedProvider>;
-											if (observableCollectionEx == null)
+											ObservableCollectionEx<IRuleParameterExtendedProvider> nestedProviders = ruleParameter.ValueObject as ObservableCollectionEx<IRuleParameterExtendedProvider>;
+											if (nestedProviders == null)
 											{
 												continue;
 											}
-											foreach (IRuleParameterExtendedProvider item4 in observableCollectionEx)
+											foreach (IRuleParameterExtendedProvider nestedProvider in nestedProviders)
 											{
-												if (item4 != null && item4.TAG != "CustomHeaderSill" && item4.TAG != "CustomDisplayName")
+												if (nestedProvider != null && nestedProvider.TAG != "CustomHeaderSill" && nestedProvider.TAG != "CustomDisplayName")
 												{
-													string tabName2 = GetTabName(Ct, item4.TAG, item4.GroupName, item4.StudsType, mt);
-													if (item4 is NoggingInfoVM noggingInfoVM2)
+													string nestedTabName = GetTabName(Ct, nestedProvider.TAG, nestedProvider.GroupName, nestedProvider.StudsType, mt);
+													if (nestedProvider is NoggingInfoVM nestedNoggingInfoVM)
 													{
-														item4.DisplayName = tabName2 + NoggingInfoVM.GetRomanNumberFromIndexSkipFirst(noggingInfoVM2.Index);
+														nestedProvider.DisplayName = nestedTabName + NoggingInfoVM.GetRomanNumberFromIndexSkipFirst(nestedNoggingInfoVM.Index);
 													}
-													else if (item4 is NoggingBlockVm noggingBlockVm2)
+													else if (nestedProvider is NoggingBlockVm nestedNoggingBlockVm)
 													{
-														item4.DisplayName = tabName2 + noggingBlockVm2.GetIndexString();
+														nestedProvider.DisplayName = nestedTabName + nestedNoggingBlockVm.GetIndexString();
 													}
 													else
 													{
-														item4.DisplayName = tabName2;
+														nestedProvider.DisplayName = nestedTabName;
 													}
 												}
 											}
