@@ -90,7 +90,7 @@ namespace RalmeVo.Revit.FramingExtensions4D.Forms
             _sas.MainElementSplitOnEquality.PropertyChanged += SettingsChangeed;
             _sas.DimesnionPrioritys.Priority.ForEach(x => { x.PropertyChanged += SettingsChangeed; });
             _sas.DimesnionPrioritys.NotePositioningSettings.PropertyChanged += SettingsChangeed;
-            TestInit();
+            InitTreeNodes();
         }
         public SmartAssembliesSettingsVM SAS
         {
@@ -104,11 +104,11 @@ namespace RalmeVo.Revit.FramingExtensions4D.Forms
 
         public Document ProjectDocument { get; set; }
 
-        private void TestInit()
+        private void InitTreeNodes()
         {
             CommonDimensioningInViewTabProvider commonDimensioningInViewProvider = new CommonDimensioningInViewTabProvider();
             DimensioningRulesTabProvider dimensioningRulesProvider = new DimensioningRulesTabProvider();
-            NonStandartCutsTabProvider nonStandartCutCutsTabProvider = new NonStandartCutsTabProvider();
+            NonStandartCutsTabProvider nonStandartCutsTabProvider = new NonStandartCutsTabProvider();
             StandartCutsTabProvider standartCutsTabProvider = new StandartCutsTabProvider();
             OpeningsTabProvider openingsTabProvider = new OpeningsTabProvider();
             MeSlitOnEqualityTabProvider meSlitOnEqualityTabProvider = new MeSlitOnEqualityTabProvider();
@@ -118,7 +118,7 @@ namespace RalmeVo.Revit.FramingExtensions4D.Forms
             ObservableCollectionEx<ITreeViewTabProvider> mainNodeTabsProvider = new ObservableCollectionEx<ITreeViewTabProvider>();
             mainNodeTabsProvider.Add(commonDimensioningInViewProvider);
             mainNodeTabsProvider.Add(dimensioningRulesProvider);
-            mainNodeTabsProvider.Add(nonStandartCutCutsTabProvider);
+            mainNodeTabsProvider.Add(nonStandartCutsTabProvider);
             mainNodeTabsProvider.Add(standartCutsTabProvider);
             mainNodeTabsProvider.Add(openingsTabProvider);
             mainNodeTabsProvider.Add(meSlitOnEqualityTabProvider);

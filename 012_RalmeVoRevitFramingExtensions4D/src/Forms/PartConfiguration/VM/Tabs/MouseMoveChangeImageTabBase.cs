@@ -47,11 +47,11 @@ namespace RalmeVo.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs
             SetSecondaryImage("");
             SetPrimaryImage("");
         }
-        private void SetSecondaryImage(string parameter)
+        private void SetSecondaryImage(string imageSuffix)
         {
-            if (!String.IsNullOrWhiteSpace(parameter))
+            if (!String.IsNullOrWhiteSpace(imageSuffix))
             {
-                TabOutterImage = GetBaseImagePath() + BaseImageName + "_3D_" + parameter + ".png";
+                TabOutterImage = GetBaseImagePath() + BaseImageName + "_3D_" + imageSuffix + ".png";
             }
             else
             {
@@ -67,28 +67,28 @@ namespace RalmeVo.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs
         /// </summary>
         private string GetBaseImagePath()
         {
-            string sheathingNonPartsPath = @"pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\Images";
+            string imagesRootPath = @"pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\Images";
             // Non-sheathing parts live under their own root, so the prefix that gets replaced is
             // switched before the variant is chosen.
             if (BaseImagePath.Contains(@"NonSheathingParts"))
             {
-                sheathingNonPartsPath = @"pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\NonSheathingParts\Images";
+                imagesRootPath = @"pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\NonSheathingParts\Images";
                 if (GLOBAL_STATE.FRAME_HOST_TYPE == GLOBAL_STATE.HOST_TYPE.FLOOR)
                 {
                     if (GLOBAL_STATE.IsSteelTool())
                     {
-                        return BaseImagePath.Replace(sheathingNonPartsPath, @"pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\NonSheathingParts\ImagesFloorMetal");
+                        return BaseImagePath.Replace(imagesRootPath, @"pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\NonSheathingParts\ImagesFloorMetal");
                     }
                     else
                     {
-                        return BaseImagePath.Replace(sheathingNonPartsPath, @"pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\NonSheathingParts\ImagesFloorWood");
+                        return BaseImagePath.Replace(imagesRootPath, @"pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\NonSheathingParts\ImagesFloorWood");
                     }
                 }
                 else
                 {
                     if (GLOBAL_STATE.IsSteelTool())
                     {
-                        return BaseImagePath.Replace(sheathingNonPartsPath, @"pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\NonSheathingParts\ImagesM");
+                        return BaseImagePath.Replace(imagesRootPath, @"pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\NonSheathingParts\ImagesM");
                     }
 
                 }
@@ -99,18 +99,18 @@ namespace RalmeVo.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs
                 {
                     if (GLOBAL_STATE.IsSteelTool())
                     {
-                        return BaseImagePath.Replace(sheathingNonPartsPath, @"pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\ImagesFloorMetal");
+                        return BaseImagePath.Replace(imagesRootPath, @"pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\ImagesFloorMetal");
                     }
                     else
                     {
-                        return BaseImagePath.Replace(sheathingNonPartsPath, @"pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\ImagesFloorWood");
+                        return BaseImagePath.Replace(imagesRootPath, @"pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\ImagesFloorWood");
                     }
                 }
                 else
                 {
                     if (GLOBAL_STATE.IsSteelTool())
                     {
-                        return BaseImagePath.Replace(sheathingNonPartsPath, @"pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\ImagesM");
+                        return BaseImagePath.Replace(imagesRootPath, @"pack://application:,,,/RalmeVo.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\ImagesM");
                     }
                 }
             }
@@ -119,11 +119,11 @@ namespace RalmeVo.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs
             return BaseImagePath;
         }
 
-        private void SetPrimaryImage(string parameter)
+        private void SetPrimaryImage(string imageSuffix)
         {
-            if (!String.IsNullOrWhiteSpace(parameter))
+            if (!String.IsNullOrWhiteSpace(imageSuffix))
             {
-                TabInnerImage = GetBaseImagePath() + BaseImageName + "_2D_" + parameter + ".png";
+                TabInnerImage = GetBaseImagePath() + BaseImageName + "_2D_" + imageSuffix + ".png";
             }
             else
             {

@@ -78,7 +78,7 @@ namespace RalmeVo.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Cnc
         /// </summary>
         public TreeViewTabProviderWithAddRemove Build()
         {
-            var tabProvider = new TreeViewTabProviderWithAddRemove(_addTabAction, _removeTabAction)
+            return new TreeViewTabProviderWithAddRemove(_addTabAction, _removeTabAction)
             {
                 TAG = _tagName,
                 DisplayName = _displayName,
@@ -89,9 +89,7 @@ namespace RalmeVo.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Cnc
                 GroupBoxDisplayName = _groupBoxDisplayName,
 
                 Data = _dataContext
-            }; 
-
-            return tabProvider;
+            };
         }
         #endregion
     }
